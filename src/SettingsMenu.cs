@@ -13,8 +13,8 @@ public class SettingsMenu : MonoBehaviour
     {
         QualitySettings.SetQualityLevel(graphicsqual);
     }
-    public void Setfullscreen(bool isFullscren)
+    public void Setfullscreen(bool isFullscreen)
     {
-        Screen.fullScreen = isFullscren;
+        Screen.fullScreen = isFullscreen;
     }
 }
